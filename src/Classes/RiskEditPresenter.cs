@@ -1,0 +1,6 @@
+namespace IMSCore.Risks.Classes
+{
+    public class RiskEditPresenter
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IMSCore.Entities.Risks
+{
+    public class Risk
+    {
+    }
+}
