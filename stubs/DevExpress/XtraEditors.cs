@@ -87,6 +87,14 @@ namespace DevExpress.XtraEditors
             Properties = new RepositoryItemSpinEdit { OwnerEdit = this };
             AddEditor(upDown);
             upDown.ValueChanged += OnEditValueChanged;
+            // Shows as many decimal places as the value has: 2.5 as 2.5, 5 as 5.
+            upDown.ValueChanged += delegate
+            {
+                int places = 0;
+                while (decimal.Round(upDown.Value, places) != upDown.Value)
+                    places++;
+                upDown.DecimalPlaces = places;
+            };
         }
 
         public RepositoryItemSpinEdit Properties { get; private set; }
@@ -108,26 +116,33 @@ namespace DevExpress.XtraEditors
 
     public class DateEdit : BaseEdit
     {
-        private readonly DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
+        // An empty date shows blank; it has no check box, which would take the room of the year.
+        private readonly DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = " " };
 
         public DateEdit()
         {
             Properties = new RepositoryItemDateEdit();
             AddEditor(picker);
             picker.ValueChanged += OnEditValueChanged;
+            // Opening the calendar of an empty date sets it to the day the calendar opens on, today at first; Delete clears it.
+            picker.DropDown += delegate { if (EditValue == null) EditValue = picker.Value; };
+            picker.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Delete) EditValue = null; };
         }
 
         public RepositoryItemDateEdit Properties { get; private set; }
 
-        // An unchecked picker is an empty date.
         public override object EditValue
         {
-            get { return picker.Checked ? (object)picker.Value.Date : null; }
+            get { return picker.Format == DateTimePickerFormat.Short ? (object)picker.Value.Date : null; }
             set
             {
                 if (!IsNull(value))
                     picker.Value = Convert.ToDateTime(value);
-                picker.Checked = !IsNull(value);
+                DateTimePickerFormat format = IsNull(value) ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
+                if (picker.Format == format)
+                    return;
+                picker.Format = format;
+                OnEditValueChanged(this, EventArgs.Empty);
             }
         }
     }
