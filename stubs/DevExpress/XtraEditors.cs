@@ -80,7 +80,7 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : BaseEdit
     {
-        private readonly NumericUpDown upDown = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue };
+        private readonly NumericUpDown upDown = new NumberUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue };
 
         public SpinEdit()
         {
@@ -111,6 +111,17 @@ namespace DevExpress.XtraEditors
             bool limited = Properties.MinValue != 0m || Properties.MaxValue != 0m;
             upDown.Minimum = limited ? Properties.MinValue : decimal.MinValue;
             upDown.Maximum = limited ? Properties.MaxValue : decimal.MaxValue;
+        }
+
+        // Mono's NumericUpDown marks its own rewrite of the text, and takes the next text change as that rewrite; where the
+        // text came out unchanged, that is the user's next keystroke, which is then never parsed. The mark is dropped here.
+        private class NumberUpDown : NumericUpDown
+        {
+            protected override void UpdateEditText()
+            {
+                base.UpdateEditText();
+                ChangingText = false;
+            }
         }
     }
 
