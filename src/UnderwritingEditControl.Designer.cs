@@ -847,7 +847,7 @@ namespace IMSCore.Risks.Controls
             0,
             0});
             this.customSpinEdit2.Properties.MinValue = new decimal(new int[] {
-            1,
+            0,
             0,
             0,
             0});

@@ -47,11 +47,12 @@ namespace IMSCore.Risks.Controls.Tests
         [Fact]
         public void EditsTheDwelling()
         {
-            Dwelling dwelling = new Dwelling { HeatingSourceServiceDate = new DateTime(2019, 5, 1) };
+            Dwelling dwelling = new Dwelling { HeatingSourceServiceDate = new DateTime(2019, 5, 1), NumberFireplaces = 2 };
             using (Form form = Page.Show(dwelling))
             {
                 form.Pick("customLookUpEdit9", "Partial");
                 form.Change("customSpinEdit5", 3m);
+                form.Change("customSpinEdit2", 0m);
                 form.Change("customDateEdit1", null);
                 form.Change("customCheckEdit2", true);
                 form.Change("trimEdit3", "  Oak Ridge ");
@@ -59,6 +60,7 @@ namespace IMSCore.Risks.Controls.Tests
             }
             Assert.Equal("P", dwelling.AL3WiringImprovement);
             Assert.Equal(3, dwelling.NumberChimneys);
+            Assert.Equal(0, dwelling.NumberFireplaces);
             Assert.Null(dwelling.HeatingSourceServiceDate);
             Assert.True(dwelling.SwimmingPool);
             Assert.Equal("Oak Ridge", dwelling.FireDistrictName);
