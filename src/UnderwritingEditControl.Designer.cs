@@ -806,7 +806,7 @@ namespace IMSCore.Risks.Controls
             this.customSpinEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.customSpinEdit1.Properties.MaxValue = new decimal(new int[] {
-            5,
+            2147483647,
             0,
             0,
             0});

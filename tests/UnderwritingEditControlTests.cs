@@ -56,7 +56,7 @@ namespace IMSCore.Risks.Controls.Tests
                 form.Change("customDateEdit1", null);
                 form.Change("customCheckEdit2", true);
                 form.Change("trimEdit3", "  Oak Ridge ");
-                form.Change("customSpinEdit1", 9m);
+                form.Change("customSpinEdit1", 500m);
             }
             Assert.Equal("P", dwelling.AL3WiringImprovement);
             Assert.Equal(3, dwelling.NumberChimneys);
@@ -64,7 +64,7 @@ namespace IMSCore.Risks.Controls.Tests
             Assert.Null(dwelling.HeatingSourceServiceDate);
             Assert.True(dwelling.SwimmingPool);
             Assert.Equal("Oak Ridge", dwelling.FireDistrictName);
-            Assert.Equal(5, dwelling.DistanceToFireHydrant);
+            Assert.Equal(500, dwelling.DistanceToFireHydrant);
             // A lookup the user did not touch stays empty once its list has arrived.
             Assert.Null(dwelling.AL3SprinklerSystem);
         }
