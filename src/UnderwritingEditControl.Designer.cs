@@ -1531,7 +1531,7 @@ namespace IMSCore.Risks.Controls
             // 
             this.layoutControlItem1.CustomizationFormText = "Price";
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 48);
-            this.layoutControlItem1.Name = "layoutControlItem3";
+            this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(241, 24);
             this.layoutControlItem1.Text = "Purchase Price";
             this.layoutControlItem1.TextSize = new System.Drawing.Size(88, 13);
@@ -1541,7 +1541,7 @@ namespace IMSCore.Risks.Controls
             // 
             this.layoutControlItem2.CustomizationFormText = "Price";
             this.layoutControlItem2.Location = new System.Drawing.Point(0, 48);
-            this.layoutControlItem2.Name = "layoutControlItem3";
+            this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Size = new System.Drawing.Size(241, 24);
             this.layoutControlItem2.Text = "Purchase Price";
             this.layoutControlItem2.TextSize = new System.Drawing.Size(88, 13);
@@ -1551,7 +1551,7 @@ namespace IMSCore.Risks.Controls
             // 
             this.layoutControlItem4.CustomizationFormText = "Price";
             this.layoutControlItem4.Location = new System.Drawing.Point(0, 48);
-            this.layoutControlItem4.Name = "layoutControlItem3";
+            this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.Size = new System.Drawing.Size(241, 24);
             this.layoutControlItem4.Text = "Purchase Price";
             this.layoutControlItem4.TextSize = new System.Drawing.Size(88, 13);
@@ -1562,7 +1562,7 @@ namespace IMSCore.Risks.Controls
             this.layoutControlItem16.Control = this.customDateEdit1;
             this.layoutControlItem16.CustomizationFormText = "Heating Source Last Service Date";
             this.layoutControlItem16.Location = new System.Drawing.Point(0, 192);
-            this.layoutControlItem16.Name = "layoutControlItem15";
+            this.layoutControlItem16.Name = "layoutControlItem16";
             this.layoutControlItem16.Size = new System.Drawing.Size(342, 24);
             this.layoutControlItem16.Text = "Heating Source Last Service Date";
             this.layoutControlItem16.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
@@ -1574,7 +1574,7 @@ namespace IMSCore.Risks.Controls
             this.layoutControlItem17.Control = this.customDateEdit1;
             this.layoutControlItem17.CustomizationFormText = "Heating Source Last Service Date";
             this.layoutControlItem17.Location = new System.Drawing.Point(0, 192);
-            this.layoutControlItem17.Name = "layoutControlItem15";
+            this.layoutControlItem17.Name = "layoutControlItem17";
             this.layoutControlItem17.Size = new System.Drawing.Size(342, 24);
             this.layoutControlItem17.Text = "Heating Source Last Service Date";
             this.layoutControlItem17.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
@@ -1720,7 +1720,7 @@ namespace IMSCore.Risks.Controls
 
         }
 
-        #region non componenet
+        #region non component
         public IMSCore.Risks.Classes.RiskEditPresenter RiskEditPresenter { get; set; }
         #endregion
 
